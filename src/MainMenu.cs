@@ -40,6 +40,7 @@ public class MainMenu : MonoBehaviour {
 	}
 
 	public void MoreGames() {
+		Application.OpenURL("market://search?q=pub:lanlaza");
 	}
 
 	public void muteToggle() {
