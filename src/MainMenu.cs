@@ -13,6 +13,7 @@ public class MainMenu : MonoBehaviour {
 		// Mute is stored as the string "true" or "false"; bool.Parse throws on any other stored
 		// value.
 		mute = bool.Parse(PlayerPrefs.GetString("mute"));
+		AudioListener.pause = mute;
 		Admob.ShowBanner();
 	}
 	
